@@ -34,22 +34,22 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control93(System.Web.UI.WebControls.DataGridColumnCollection @__ctrl) {
             System.Web.UI.WebControls.BoundColumn __ctrl8;
-            __ctrl8 = this.__BuildControl__control94();
+            __ctrl8 = this.BuildOutdoorBillnoColumn();
             @__ctrl.Add(__ctrl8);
             System.Web.UI.WebControls.BoundColumn __ctrl9;
-            __ctrl9 = this.__BuildControl__control96();
+            __ctrl9 = this.BuildOutdoorBookingDateColumn();
             @__ctrl.Add(__ctrl9);
             System.Web.UI.WebControls.BoundColumn __ctrl11;
-            __ctrl11 = this.__BuildControl__control97();
+            __ctrl11 = this.BuildOutdoorPatientIdColumn();
             @__ctrl.Add(__ctrl11);
             System.Web.UI.WebControls.BoundColumn __ctrl7;
-            __ctrl7 = this.__BuildControl__control98();
+            __ctrl7 = this.BuildOutdoorPatientNameColumn();
             @__ctrl.Add(__ctrl7);
             System.Web.UI.WebControls.BoundColumn __ctrl6;
-            __ctrl6 = this.__BuildControl__control99();
+            __ctrl6 = this.BuildOutdoorDoctorIdColumn();
             @__ctrl.Add(__ctrl6);
             System.Web.UI.WebControls.BoundColumn __ctrl10;
-            __ctrl10 = this.__BuildControl__control100();
+            __ctrl10 = this.BuildOutdoorFeesColumn();
             @__ctrl.Add(__ctrl10);
             System.Web.UI.WebControls.BoundColumn __ctrl5;
             __ctrl5 = this.__BuildControl__control101();
@@ -203,9 +203,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            this.__BuildControl__control90(@__ctrl.PagerStyle);
-            this.__BuildControl__control91(@__ctrl.AlternatingItemStyle);
-            this.__BuildControl__control92(@__ctrl.ItemStyle);
+            this.BuildOutdoorPatientPagerStyle(@__ctrl.PagerStyle);
+            this.BuildOutdoorPatientAlternatingItemStyle(@__ctrl.AlternatingItemStyle);
+            this.BuildOutdoorPatientItemStyle(@__ctrl.ItemStyle);
             this.__BuildControl__control93(@__ctrl.Columns);
             this.__BuildControl__control102(@__ctrl.HeaderStyle);
             
@@ -359,10 +359,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control74(System.Web.UI.HtmlControls.HtmlTableRowCollection @__ctrl) {
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl14;
-            __ctrl14 = this.__BuildControl__control75();
+            __ctrl14 = this.BuildViewIndoorRow();
             @__ctrl.Add(__ctrl14);
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl15;
-            __ctrl15 = this.__BuildControl__control78();
+            __ctrl15 = this.BuildOutdoorRowCountRow();
             @__ctrl.Add(__ctrl15);
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl16;
             __ctrl16 = this.__BuildControl__control87();

@@ -5,11 +5,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
     using System.Web.SessionState;
-    using header_ascx = global::ASP.header_ascx;
-    using signout_ascx = global::ASP.signout_ascx;
-    using username_ascx = global::ASP.username_ascx;
-    using sidemenu_account_ascx = global::ASP.sidemenu_account_ascx;
-    using footer_ascx = global::ASP.footer_ascx;
     
     
     public partial class hospitalaccountdetails_aspx : global::hospitalaccountdetails, System.Web.IHttpHandler {
@@ -527,7 +522,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl132);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(68665, 1047, true));
             System.Web.UI.HtmlControls.HtmlTable @__ctrl133;
-            @__ctrl133 = this.@__BuildControltbl_patient();
+            @__ctrl133 = this.BuildTblPatient();
             @__parser.AddParsedSubObject(@__ctrl133);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
             System.Web.UI.HtmlControls.HtmlTable @__ctrl134;

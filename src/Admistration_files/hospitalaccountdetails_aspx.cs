@@ -18,14 +18,14 @@ namespace ASP
 
         private void BuildPatientDetailsColumns(DataGridColumnCollection columns)
         {
-            columns.Add(BuildPatientDetailsColumn1());
-            columns.Add(BuildPatientDetailsColumn2());
-            columns.Add(BuildPatientDetailsColumn3());
-            columns.Add(BuildPatientDetailsColumn4());
-            columns.Add(BuildPatientDetailsColumn5());
-            columns.Add(BuildPatientDetailsColumn6());
-            columns.Add(BuildPatientDetailsColumn7());
-            columns.Add(BuildPatientDetailsColumn8());
+            columns.Add(__BuildControl__control44());
+            columns.Add(__BuildControl__control45());
+            columns.Add(__BuildControl__control46());
+            columns.Add(__BuildControl__control47());
+            columns.Add(__BuildControl__control48());
+            columns.Add(__BuildControl__control49());
+            columns.Add(__BuildControl__control50());
+            columns.Add(__BuildControl__control51());
         }
 
         private void BuildPatientDetailsHeaderStyle(TableItemStyle style)
@@ -58,9 +58,9 @@ namespace ASP
             grid.Font.Underline = false;
             grid.GridLines = GridLines.None;
             grid.Height = Unit.Pixel(1);
-            BuildPatientDetailsPagerStyle(grid.PagerStyle);
-            BuildPatientDetailsAlternatingItemStyle(grid.AlternatingItemStyle);
-            BuildPatientDetailsItemStyle(grid.ItemStyle);
+            __BuildControl__control40(grid.PagerStyle);
+            __BuildControl__control41(grid.AlternatingItemStyle);
+            __BuildControl__control42(grid.ItemStyle);
             BuildPatientDetailsColumns(grid.Columns);
             BuildPatientDetailsHeaderStyle(grid.HeaderStyle);
             grid.PageIndexChanged += new DataGridPageChangedEventHandler(DataGrid1_page);
@@ -299,8 +299,8 @@ namespace ASP
 
         private void BuildPatientTableRows(HtmlTableRowCollection rows)
         {
-            rows.Add(BuildPatientTableTopRow());
-            rows.Add(BuildPatientTableSecondRow());
+            rows.Add(__BuildControl__control25());
+            rows.Add(__BuildControl__control28());
             rows.Add(BuildPatientDetailsRow());
             rows.Add(BuildFirstSpacerRow());
             rows.Add(BuildTrDispatient());

@@ -1538,6 +1538,7 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
     protected void dg_cleared_page(Object source, DataGridPageChangedEventArgs e)
     {
         dg_cleared_claim.CurrentPageIndex = e.NewPageIndex;
+        datadis_cleared();
     }
     protected void LinkButton2_Click(object sender, EventArgs e)
     {

@@ -1,0 +1,9 @@
+using System.Configuration;
+
+public class common
+{
+    public static string connect()
+    {
+        return ConfigurationManager.ConnectionStrings["hospitalConnectionString"].ConnectionString;
+    }
+}
