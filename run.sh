@@ -51,14 +51,14 @@ start() {
         host/nginx.conf >"$DATA/nginx.conf"
     nginx -c "$DATA/nginx.conf"
     for _ in $(seq 60); do
-        curl -s -o /dev/null "${PAGE_URL}AccountDeptUserid.aspx" && break
+        curl -sf -o /dev/null "${PAGE_URL}AccountDeptUserid.aspx" && break
         sleep 1
     done
     echo "The page: ${PAGE_URL}hospitalaccountdetails.aspx"
 }
 
 stop() {
-    [ ! -f "$DATA/nginx.pid" ] || nginx -c "$DATA/nginx.conf" -s stop || true
+    [ ! -f "$DATA/nginx.pid" ] || nginx -c "$DATA/nginx.conf" -s stop 2>/dev/null || true
     for service in fastcgi tds; do
         [ ! -f "$DATA/$service.pid" ] || kill "$(cat "$DATA/$service.pid")" 2>/dev/null || true
         rm -f "$DATA/$service.pid"
