@@ -20,6 +20,15 @@ export PAGE_URL="http://127.0.0.1:$HTTP_PORT/" HOSPITAL_DB="$PG"
 
 as_postgres() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
 
+# As root, PostgreSQL runs as the postgres user and nginx's workers as nobody: both must reach the folders.
+reachable() {
+    local dir=$DATA
+    while [ "$(id -u)" = 0 ] && [ "$dir" != / ]; do
+        dir=$(dirname "$dir")
+        runuser -u nobody -- test -x "$dir" || chmod o+x "$dir"
+    done
+}
+
 build() {
     dotnet build src/hospitalaccountdetails.csproj -nologo -v q
     dotnet build stubs/signin/signin.csproj -nologo -v q
@@ -28,6 +37,7 @@ build() {
 
 start() {
     mkdir -p "$DATA"
+    reachable
     build
     if [ ! -d "$DATA/pg" ]; then
         mkdir "$DATA/pg"
