@@ -225,7 +225,7 @@ class Session
                     results = true;
                     reply.Done(done, DoneMore | DoneCount, WriteResult(reply, reader));
                 } while (reader.NextResult());
-                if (!results) reply.Done(done, (ushort)(procedure ? DoneCount : DoneCount), Math.Max(reader.RecordsAffected, 0));
+                if (!results) reply.Done(done, DoneCount, Math.Max(reader.RecordsAffected, 0));
                 else if (!procedure) reply.Done(done, 0, 0);
             }
             if (procedure)
