@@ -81,7 +81,7 @@ public class PageTests
     {
         int hid = Db.Hospital();
         Assert.False(Browser.SignedIn(hid).Shows("tbl_cancellation_request"));
-        Db.Run($"insert into cancel_booking values ({hid}, 'P1')");
+        Db.Run($"insert into cancel_booking values ({hid})");
         Assert.True(Browser.SignedIn(hid).Shows("tbl_cancellation_request"));
     }
 

@@ -12,7 +12,7 @@ CREATE TABLE adcharge_cleard (uname varchar(50), hid int, paid_amount numeric, r
 CREATE TABLE outdoor_account (hid int, account_year int, account_month int, account_day int, account_dept_receive numeric,
     admission_charge numeric, investigation_charge numeric);
 CREATE TABLE hospital_inout_account (hid int, duration_year varchar(20), out_investigation numeric, out_admission numeric);
-CREATE TABLE cancel_booking (hid int, pid varchar(20));
+CREATE TABLE cancel_booking (hid int);
 CREATE TABLE patient (hid int, pid varchar(20), pname varchar(100), cont1 varchar(30), padmin varchar(20), brate numeric,
     deptname varchar(50), doa datetime, reg_date datetime, billno varchar(20), pbookstatus int);
 CREATE TABLE discharge (hid int, pid varchar(20), pname varchar(100), padmin varchar(20), brate numeric, dept varchar(50),
