@@ -689,14 +689,6 @@ namespace ASP {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control327(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
-            @__ctrl.Add(new System.Web.UI.WebControls.ListItem("Year"));
-            for (int @__year = 1900; @__year <= 2016; @__year++) {
-                @__ctrl.Add(new System.Web.UI.WebControls.ListItem(@__year.ToString()));
-            }
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControldrp_yr1() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
@@ -705,16 +697,8 @@ namespace ASP {
             @__ctrl.ID = "drp_yr1";
             @__ctrl.CssClass = "Form_fields";
             @__ctrl.AutoPostBack = true;
-            this.__BuildControl__control327(@__ctrl.Items);
+            this.__BuildControl__control161(@__ctrl.Items);
             return @__ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control446(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
-            @__ctrl.Add(new System.Web.UI.WebControls.ListItem("Month"));
-            for (int @__month = 1; @__month <= 12; @__month++) {
-                @__ctrl.Add(new System.Web.UI.WebControls.ListItem(System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(@__month), @__month.ToString()));
-            }
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -726,7 +710,7 @@ namespace ASP {
             @__ctrl.ID = "drp_month1";
             @__ctrl.CssClass = "Form_fields";
             @__ctrl.AutoPostBack = true;
-            this.__BuildControl__control446(@__ctrl.Items);
+            this.__BuildControl__control280(@__ctrl.Items);
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.drp_month1_SelectedIndexChanged);
             return @__ctrl;
         }
