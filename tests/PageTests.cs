@@ -285,6 +285,10 @@ public class PageTests
 
         page.PostBack("LinkButton2").PostBack("LinkButton5");
         Assert.False(page.Shows("TextBox1"));
+
+        page.PostBack("LinkButton2").PostBack("LinkButton4", new() { ["TextBox1"] = "" });
+        Assert.Equal("65", page.Text("lblpatientpay"));
+        Assert.Equal(65m, Db.Value($"select pay_patientdept from adcharge_patient where hid={hid}"));
     }
 
     [Fact]

@@ -1563,10 +1563,10 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
         SqlTransaction trn = null;
         string ad_sta = "";
         string ad_rec = "";
-        float ad_tot = Convert.ToSingle(lblpatientpay.Text);
-        ad_tot = ad_tot + Convert.ToSingle(TextBox1.Text);
         try
         {
+            float ad_tot = Convert.ToSingle(lblpatientpay.Text);
+            ad_tot = ad_tot + Convert.ToSingle(TextBox1.Text);
             sqlcon.Open();
             trn = sqlcon.BeginTransaction();
             ad_sta = "update adcharge_patient set pay_patientdept=" + ad_tot + " where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + "";
