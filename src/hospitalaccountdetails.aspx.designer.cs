@@ -3,7 +3,7 @@
 //     The controls of hospitalaccountdetails.aspx, as the markup declares them.
 //     dgpatient_details, lblpatient_details, tbl_patient, btn_view_indoor, drp_row_outdoor,
 //     td_outdoor_row, drp_row, tr_dispatient and dg_dpatient are declared in
-//     Admistration_files/hospitalaccountdetails.aspx.cs.
+//     hospitalaccountdetails.PatientTables.cs.
 // </auto-generated>
 //------------------------------------------------------------------------------
 
