@@ -10,7 +10,7 @@ using System.Security.Cryptography;
 
 public partial class hospitalaccountdetails : System.Web.UI.Page
 {
-    DateTime t = new DateTime();
+    DateTime hos_time = new DateTime();
     string date_acc = "";
     string time_acc = "";
     protected void Page_Load(object sender, EventArgs e)
@@ -86,9 +86,9 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
             param.Direction = ParameterDirection.Input;
             param.Value = Session["hhid"].ToString();
             cmd_1.Parameters.Add(param);
-            DateTime aaa = (DateTime)cmd_1.ExecuteScalar();
-            date_acc = aaa.ToString().Substring(0, aaa.ToString().IndexOf(' '));
-            time_acc = aaa.ToString().Substring(aaa.ToString().IndexOf(' '));
+            DateTime datetime_acc = (DateTime)cmd_1.ExecuteScalar();
+            date_acc = datetime_acc.ToString().Substring(0, datetime_acc.ToString().IndexOf(' '));
+            time_acc = datetime_acc.ToString().Substring(datetime_acc.ToString().IndexOf(' '));
             month = date_acc.Substring(0, date_acc.IndexOf('/'));
             a = date_acc.Substring(date_acc.IndexOf('/') + 1);
             day = a.Substring(0, a.IndexOf('/'));
@@ -324,7 +324,7 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
             param.Direction = ParameterDirection.Input;
             param.Value = Session["hhid"].ToString();
             cmd_1.Parameters.Add(param);
-            t = Convert.ToDateTime(cmd_1.ExecuteScalar().ToString());
+            hos_time = Convert.ToDateTime(cmd_1.ExecuteScalar().ToString());
 
         }
         catch (Exception ex)
@@ -365,9 +365,8 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
                 string cbill = lbl_claimedbill.Text;
                 string tbill = lbltransaction_bill.Text;
                 string wbill = lbl_web_bill.Text;
-                float wbl_ance = 0;
-                wbl_ance = Convert.ToSingle(wbill) - (Convert.ToSingle(cbill) + Convert.ToSingle(tbill));
-                lbl_webbalance_bill.Text = Convert.ToString(wbl_ance);
+                float wbalance = Convert.ToSingle(wbill) - (Convert.ToSingle(cbill) + Convert.ToSingle(tbill));
+                lbl_webbalance_bill.Text = Convert.ToString(wbalance);
                 string r_bill_balance = lbl_pending_bill.Text;
                 if (r_bill_balance.StartsWith("-"))
                 {
@@ -601,8 +600,8 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
             {
                 lbloriginal.Text = or_amount;
             }
-            string sel_bur8 = "select sum(brate) from patient where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and (pbookstatus=0 or pbookstatus=1)";
-            cmd = new SqlCommand(sel_bur8, sqlcon);
+            string sel_brate = "select sum(brate) from patient where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and (pbookstatus=0 or pbookstatus=1)";
+            cmd = new SqlCommand(sel_brate, sqlcon);
             string p_amount = cmd.ExecuteScalar().ToString();
             string p_amount1 = "select sum(pfee) from patientoutd where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and (status=1 or status=0)";
             cmd = new SqlCommand(p_amount1, sqlcon);
@@ -635,11 +634,11 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
             }
 
 
-            string talfa9 = "select sum(brate) from patient where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and pbookstatus=1";
-            cmd = new SqlCommand(talfa9, sqlcon);
+            string sel_own_brate = "select sum(brate) from patient where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and pbookstatus=1";
+            cmd = new SqlCommand(sel_own_brate, sqlcon);
             string brate = cmd.ExecuteScalar().ToString();
-            string talfa10 = "select sum(pfee) from patientoutd where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and status=1";
-            cmd = new SqlCommand(talfa10, sqlcon);
+            string sel_own_pfee = "select sum(pfee) from patientoutd where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and status=1";
+            cmd = new SqlCommand(sel_own_pfee, sqlcon);
             string pfee = cmd.ExecuteScalar().ToString();
 
             if (brate == "")
@@ -966,12 +965,12 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
             hos_ritetime();
             if (display_out == 1)
             {
-                selout_d = "select billno,pbookdate,pid,pname,odid,pfee,padmin from patientoutd where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and cast(pbookdate as datetime)>=cast('" + t + "' as datetime)-1 and cast(pbookdate as datetime)<=cast('" + t + "' as datetime)+7  and status=1 order by cast(pbookdate as datetime) desc";
+                selout_d = "select billno,pbookdate,pid,pname,odid,pfee,padmin from patientoutd where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and cast(pbookdate as datetime)>=cast('" + hos_time + "' as datetime)-1 and cast(pbookdate as datetime)<=cast('" + hos_time + "' as datetime)+7  and status=1 order by cast(pbookdate as datetime) desc";
 
             }
             else if (display_out == 0)
             {
-                selout_d = "select billno,pbookdate,pid,pname,odid,pfee,padmin from patientoutd where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and cast(pbookdate as datetime)>=cast('" + t + "' as datetime)-1 and cast(pbookdate as datetime)<=cast('" + t + "' as datetime)+7  and status=0 order by cast(pbookdate as datetime) desc";
+                selout_d = "select billno,pbookdate,pid,pname,odid,pfee,padmin from patientoutd where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + " and cast(pbookdate as datetime)>=cast('" + hos_time + "' as datetime)-1 and cast(pbookdate as datetime)<=cast('" + hos_time + "' as datetime)+7  and status=0 order by cast(pbookdate as datetime) desc";
 
 
             }
