@@ -78,11 +78,9 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
         try
         {
             sqlcon.Open();
-            SqlCommand cmd_1 = null;
-            cmd_1 = new SqlCommand("HOS_righttime", sqlcon);
+            SqlCommand cmd_1 = new SqlCommand("HOS_righttime", sqlcon);
             cmd_1.CommandType = CommandType.StoredProcedure;
-            SqlParameter param = new SqlParameter();
-            param = new SqlParameter("@hid", SqlDbType.Int);
+            SqlParameter param = new SqlParameter("@hid", SqlDbType.Int);
             param.Direction = ParameterDirection.Input;
             param.Value = Session["hhid"].ToString();
             cmd_1.Parameters.Add(param);
@@ -182,8 +180,7 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
             sqlcon.Open();
                 string a = "select * from hospital_inout_account where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + "";
                 DataSet ds = new DataSet();
-                SqlCommand cmd = null;
-                cmd = new SqlCommand(a, sqlcon);
+                SqlCommand cmd = new SqlCommand(a, sqlcon);
                 SqlDataAdapter sqlda = new SqlDataAdapter(cmd);
                 sqlda.Fill(ds);
                 if (ds.Tables[0].Rows.Count > 0)
@@ -227,7 +224,7 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
             {
                 cmd = new SqlCommand(ad_add, sqlcon);
                 cmd.CommandType = CommandType.Text;
-                cmd.ExecuteNonQuery().ToString();
+                cmd.ExecuteNonQuery();
 
             }
         }
@@ -316,11 +313,9 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
         {
 
             sqlcon.Open();
-            SqlCommand cmd_1 = null;
-            cmd_1 = new SqlCommand("HOS_righttime", sqlcon);
+            SqlCommand cmd_1 = new SqlCommand("HOS_righttime", sqlcon);
             cmd_1.CommandType = CommandType.StoredProcedure;
-            SqlParameter param = new SqlParameter();
-            param = new SqlParameter("@hid", SqlDbType.Int);
+            SqlParameter param = new SqlParameter("@hid", SqlDbType.Int);
             param.Direction = ParameterDirection.Input;
             param.Value = Session["hhid"].ToString();
             cmd_1.Parameters.Add(param);
@@ -360,7 +355,6 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
                 lbl_withdrawl_bill.Text = ds.Tables[0].Rows[0]["withdrawl_bill"].ToString();
                 lbl_claimedbill.Text = ds.Tables[0].Rows[0]["claimed_bill"].ToString();
                 lbl_admin_bill_amount.Text = ds.Tables[0].Rows[0]["bill_payed_admin"].ToString();
-                lbl_claimedbill.Text = ds.Tables[0].Rows[0]["claimed_bill"].ToString();
                 lbltransaction_bill.Text = ds.Tables[0].Rows[0]["bill_tran_charge"].ToString();
                 string cbill = lbl_claimedbill.Text;
                 string tbill = lbltransaction_bill.Text;
@@ -418,9 +412,7 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
                 lbl_withdrawl_bill.Text = "Zero";
                 lbl_claimedbill.Text = "Zero";
                 lbltransaction_bill.Text = "Zero";
-                lbl_webbalance_bill.Text = "zero";
                 lbl_webbalance_bill.Text = "Zero";
-                lbl_claimedbill.Text = "Zero";
             }
         }
         catch (Exception ex)
@@ -576,7 +568,6 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
             sqlcon.Open();
 
 
-            DataSet dsone = new DataSet();
             string selectc_amount1 = "select sum(claimamount) from balance where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + "";
             cmd = new SqlCommand(selectc_amount1, sqlcon);
             string selectc_amount_i = cmd.ExecuteScalar().ToString();
@@ -628,7 +619,7 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
                 {
                     double p_amount3 = Convert.ToSingle(p_amount2);
                     double p_amount4 = Convert.ToSingle(p_amount);
-                    double total_p = Convert.ToDouble(p_amount4 + p_amount3);
+                    double total_p = p_amount4 + p_amount3;
                     lbltotal_amount.Text = Convert.ToString(total_p);
                 }
             }
@@ -979,7 +970,6 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
             sqlda.Fill(ds, "patientoutd");
             if (ds.Tables["patientoutd"].Rows.Count > 0)
             {
-                td_outdoor_row.Visible = true;
                 td_outdoor_row.Visible = true;
                 dgoutdoor_patient.Visible = true;
                 dgoutdoor_patient.DataSource = ds.Tables["patientoutd"];
@@ -1634,8 +1624,7 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
 
                 string se = "select * from hospital_inout_account where duration_year=@duration_year and hid=" + Convert.ToInt32(Session["hhid"].ToString()) + "";
                 DataSet ds = new DataSet();
-                SqlCommand cmd = null;
-                cmd = new SqlCommand(se, sqlcon);
+                SqlCommand cmd = new SqlCommand(se, sqlcon);
                 cmd.Parameters.AddWithValue("@duration_year", DropDownList1.SelectedItem.ToString());
                 SqlDataAdapter sqlda = new SqlDataAdapter(cmd);
                 sqlda.Fill(ds);
