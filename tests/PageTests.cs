@@ -1,4 +1,5 @@
-// One test for each job of the page (PLAN.md, "The jobs"), then the rules and branches they rest on.
+// The page's tests through the running site: one for each thing a user does on it, then the rules and
+// branches those rest on.
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -15,7 +16,6 @@ public class PageTests
     static void Outdoor(int hid, string pid, int status, int days) => Db.Run(
         $"insert into patientoutd values ({hid}, 'OB{pid}', localtimestamp + interval '{days} days', '{pid}', 'Name {pid}', 'D1', 20, 'P', {status})");
 
-    // Job 1
     [Fact]
     public void SignIn_NoSessionGoesToSignIn_ThenThePageOpens()
     {
@@ -27,7 +27,6 @@ public class PageTests
         Assert.Contains("Account Department", page.Text("Label18"));
     }
 
-    // Job 2
     [Fact]
     public void Summary_ShowsTheHospitalsFigures()
     {
@@ -85,7 +84,6 @@ public class PageTests
         Assert.True(Browser.SignedIn(hid).Shows("tbl_cancellation_request"));
     }
 
-    // Job 3
     [Fact]
     public void WebBusinessDetails_ShowsInternetBookedPatients_OutdoorFromADayBeforeToSevenDaysAfter()
     {
@@ -116,7 +114,6 @@ public class PageTests
         Assert.Equal("No Outdoor Patient(s) Found", page.Text("lbloutdoor_details"));
     }
 
-    // Job 4
     [Fact]
     public void PatientDepartmentDetails_ShowsIndoorDischargedAndOutdoorPatients()
     {
@@ -133,7 +130,6 @@ public class PageTests
         Assert.Contains("Name O1", page.Text("dgoutdoor_patient"));
     }
 
-    // Job 5
     [Fact]
     public void Views_RowsPerPage_AndGridPaging()
     {
@@ -158,7 +154,6 @@ public class PageTests
         Assert.False(page.Shows("tbl_outdoor"));
     }
 
-    // Job 6
     [Fact]
     public void PatientClaims_PendingReleasedCleared_AndHandle()
     {
@@ -186,7 +181,6 @@ public class PageTests
         Assert.EndsWith("Claim Clearance Details.aspx", page.Location);
     }
 
-    // Job 7
     [Fact]
     public void BillClaims_PendingReleasedCleared_AndHandle()
     {
@@ -206,7 +200,6 @@ public class PageTests
         Assert.EndsWith("Claim Clearance Details.aspx", page.Location);
     }
 
-    // Job 8
     // Picks the year and month (the day lists fill), then the days, then searches.
     static Browser SearchMay2010(Browser page, string lastDay = "31")
     {
@@ -257,7 +250,6 @@ public class PageTests
         Assert.Equal("28", page.Options("drp_day1").Last());
     }
 
-    // Job 9
     [Fact]
     public void Claim_RedirectsWithTheWebBalance()
     {
@@ -269,7 +261,6 @@ public class PageTests
         Assert.EndsWith("Claim to Payments.aspx?wb=630&ct=1", page.Location);
     }
 
-    // Job 10
     [Fact]
     public void PaymentReceived_EditUpdateAddsTheAmountAndRecordsIt_Cancel()
     {
@@ -309,7 +300,6 @@ public class PageTests
         Assert.Equal(0L, Db.Value($"select count(*) from adcharge_cleard where hid={hid}"));
     }
 
-    // Job 11
     [Fact]
     public void OutdoorYearlyAccount_YearShowsTotals_ViewDetailsKeepsTheYear()
     {
@@ -337,7 +327,6 @@ public class PageTests
         Assert.False(page.Shows("tr_ic"));
     }
 
-    // Job 12
     [Fact]
     public void RefundAndAdjustedDetails_Redirect()
     {
@@ -346,7 +335,6 @@ public class PageTests
         Assert.EndsWith("view_adjustment_details.aspx", Browser.SignedIn(hid).PostBack("lk_adjusted_details").Location);
     }
 
-    // Job 13
     [Fact]
     public void SignOut_EndsTheSession()
     {
