@@ -9,7 +9,7 @@ using Npgsql;
 class Browser
 {
     static readonly string Site = Environment.GetEnvironmentVariable("PAGE_URL") ?? "http://127.0.0.1:8080/";
-    const string Page = "hospitalaccountdetails.aspx";
+    public const string Page = "hospitalaccountdetails.aspx";
     readonly HttpClient http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false });
 
     public string Html { get; private set; }

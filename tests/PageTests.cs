@@ -19,7 +19,7 @@ public class PageTests
     [Fact]
     public void SignIn_NoSessionGoesToSignIn_ThenThePageOpens()
     {
-        var visitor = new Browser().Get("hospitalaccountdetails.aspx");
+        var visitor = new Browser().Get(Browser.Page);
         Assert.EndsWith("AccountDeptUserid.aspx", visitor.Location);
 
         var page = Browser.SignedIn(Db.Hospital());
@@ -340,6 +340,6 @@ public class PageTests
     {
         var page = Browser.SignedIn(Db.Hospital()).PostBack("Signout1$lk_signout");
         Assert.EndsWith("AccountDeptUserid.aspx", page.Location);
-        Assert.EndsWith("AccountDeptUserid.aspx", page.Get("hospitalaccountdetails.aspx").Location);
+        Assert.EndsWith("AccountDeptUserid.aspx", page.Get(Browser.Page).Location);
     }
 }
