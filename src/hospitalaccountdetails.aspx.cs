@@ -72,7 +72,6 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
     string month = "";
     private void right_time()
     {
-        string a = "";
         string str = common.connect();
         SqlConnection sqlcon = new SqlConnection(str);
         try
@@ -87,16 +86,15 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
             DateTime datetime_acc = (DateTime)cmd_1.ExecuteScalar();
             date_acc = datetime_acc.ToString().Substring(0, datetime_acc.ToString().IndexOf(' '));
             time_acc = datetime_acc.ToString().Substring(datetime_acc.ToString().IndexOf(' '));
-            month = date_acc.Substring(0, date_acc.IndexOf('/'));
-            a = date_acc.Substring(date_acc.IndexOf('/') + 1);
-            day = a.Substring(0, a.IndexOf('/'));
-            year = date_acc.Substring(date_acc.LastIndexOf('/') + 1);
+            month = datetime_acc.Month.ToString();
+            day = datetime_acc.Day.ToString();
+            year = datetime_acc.Year.ToString();
 
 
         }
         catch (Exception ex)
         {
-            string msg = ex.Message;
+            Label21.Text = ex.Message;
         }
         finally
         {
@@ -133,7 +131,7 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
 
 
         }
-        catch (Exception ex) { string msg = ex.Message; }
+        catch (Exception ex) { Label29.Text = ex.Message; }
         finally
         {
             sqlcon.Close();
@@ -1554,11 +1552,10 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
         string ad_rec = "";
         try
         {
-            float ad_tot = Convert.ToSingle(lblpatientpay.Text);
-            ad_tot = ad_tot + Convert.ToSingle(TextBox1.Text);
+            float ad_paid = Convert.ToSingle(TextBox1.Text);
             sqlcon.Open();
             trn = sqlcon.BeginTransaction();
-            ad_sta = "update adcharge_patient set pay_patientdept=" + ad_tot + " where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + "";
+            ad_sta = "update adcharge_patient set pay_patientdept=pay_patientdept+" + ad_paid + " where hid=" + Convert.ToInt32(Session["hhid"].ToString()) + "";
             ad_rec = "insert into adcharge_cleard(uname,hid,paid_amount,recive_date) values(@uname," + Convert.ToInt32(Session["hhid"].ToString()) + ",@paid_amount,@recive_date)";
            cmd = new SqlCommand(ad_sta, sqlcon);
             cmd.CommandType = CommandType.Text;
@@ -1590,7 +1587,8 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            string x = ex.Message.ToString();
+            msg.Visible = true;
+            msg.Text = ex.Message.ToString();
 
         }
         finally

@@ -47,6 +47,12 @@ public class PageTests
         Assert.StartsWith(Today + " ", page.Text("Label21"));
         Assert.Equal("Currency Mode : USD", page.Text("lblcurrency"));
         Assert.Equal(new[] { "Select Year", "2025-2026" }, page.Options("DropDownList1"));
+
+        Db.Run("create or replace function HOS_righttime(hid int) returns datetime language plpgsql as 'begin raise exception ''no hospital time''; end'");
+        try { page.Get(Browser.Page); }
+        finally { Db.Run("create or replace function HOS_righttime(hid int) returns datetime language sql as 'SELECT localtimestamp(0)::datetime'"); }
+        Assert.Contains("no hospital time", page.Text("Label21"));
+        Assert.Contains("format", page.Text("Label29"));
     }
 
     [Fact]
@@ -280,6 +286,11 @@ public class PageTests
         page.PostBack("LinkButton2").PostBack("LinkButton4", new() { ["TextBox1"] = "" });
         Assert.Equal("65", page.Text("lblpatientpay"));
         Assert.Equal(65m, Db.Value($"select pay_patientdept from adcharge_patient where hid={hid}"));
+
+        page.PostBack("LinkButton2");
+        Db.Run($"update adcharge_patient set pay_patientdept = 70 where hid={hid}");
+        page.PostBack("LinkButton4", new() { ["TextBox1"] = "10" });
+        Assert.Equal(80m, Db.Value($"select pay_patientdept from adcharge_patient where hid={hid}"));
     }
 
     [Fact]
@@ -288,9 +299,10 @@ public class PageTests
         int hid = Db.Hospital();
         Db.Run($"insert into adcharge_patient values ({hid}, 40)");
         Db.Run("alter table adcharge_cleard add constraint test_small_payment check (paid_amount < 1000)");
+        var page = Browser.SignedIn(hid).PostBack("LinkButton2");
         try
         {
-            Browser.SignedIn(hid).PostBack("LinkButton2").PostBack("LinkButton4", new() { ["TextBox1"] = "5000" });
+            page.PostBack("LinkButton4", new() { ["TextBox1"] = "5000" });
         }
         finally
         {
@@ -298,6 +310,7 @@ public class PageTests
         }
         Assert.Equal(40m, Db.Value($"select pay_patientdept from adcharge_patient where hid={hid}"));
         Assert.Equal(0L, Db.Value($"select count(*) from adcharge_cleard where hid={hid}"));
+        Assert.Contains("test_small_payment", page.Text("msg"));
     }
 
     [Fact]

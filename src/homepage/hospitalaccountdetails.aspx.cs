@@ -17,6 +17,10 @@ public partial class hospitalaccountdetails : System.Web.UI.Page
     String currency, sql;
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (Session["hos_id"] == null)
+        {
+            Response.Redirect("AccountDeptUserid.aspx");
+        }
         Session["cash_sql"] = "";
 
         lbltotal_amount.Text = Session["lbltotal_amount"].ToString();
