@@ -298,8 +298,8 @@ public class PageTests
     {
         int hid = Db.Hospital();
         Db.Run($"insert into adcharge_patient values ({hid}, 40)");
-        Db.Run("alter table adcharge_cleard add constraint test_small_payment check (paid_amount < 1000)");
         var page = Browser.SignedIn(hid).PostBack("LinkButton2");
+        Db.Run("alter table adcharge_cleard add constraint test_small_payment check (paid_amount < 1000)");
         try
         {
             page.PostBack("LinkButton4", new() { ["TextBox1"] = "5000" });
